@@ -1,4 +1,4 @@
 <%@ Page Title="About" Language="C#" MasterPageFile="~/Site.Master" Inherits="Ajax_file_upload.About" %>
 <asp:Content ContentPlaceHolderID="MainContent" runat="server">
-    <p>This site uploads files into its images folder.</p>
+    <p>This site uploads images.</p>
 </asp:Content>

@@ -17,6 +17,7 @@ namespace Ajax_file_upload
         {
 
             string path = Server.MapPath("~/images/") + System.IO.Path.GetFileName(e.FileName);
+            if (!MimeMapping.GetMimeMapping(path).StartsWith("image/") || System.IO.File.Exists(path)) throw new HttpException(403, e.FileName);
             AjaxFileUpload1.SaveAs(path);
 
         }

@@ -1,4 +1,4 @@
-// Stand-in for AjaxControlToolkit, which no registry here serves.
+// Stand-in for AjaxControlToolkit.
 using System;
 using System.Web.UI;
 using System.Web.UI.WebControls;
